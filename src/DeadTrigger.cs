@@ -6,7 +6,7 @@ public class DeadTrigger : MonoBehaviour {
 	bool dead;
 	public bool enter;
 	void Start () {
-		manager = FindObjectOfType<GameManager> ();;
+		manager = FindObjectOfType<GameManager> ();
 		dead = false;
 	}
 
